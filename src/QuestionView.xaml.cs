@@ -45,13 +45,9 @@ namespace QuizWP7
         public static readonly DependencyProperty CurrentQuestionProperty =
                 DependencyProperty.Register("CurrentQuestion", typeof(QuestionItem), typeof(QuestionView), null);
 
-        /// <summary>
-        /// The property is registered as QuestionItem but typed here as QuestionView, so the getter
-        /// cast fails if a QuestionItem is stored.
-        /// </summary>
-        public QuestionView CurrentQuestion
+        public QuestionItem CurrentQuestion
         {
-            get { return (QuestionView)GetValue(CurrentQuestionProperty); }
+            get { return (QuestionItem)GetValue(CurrentQuestionProperty); }
             set { SetValue(CurrentQuestionProperty, value); }
         }
 

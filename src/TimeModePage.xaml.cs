@@ -150,8 +150,9 @@ namespace QuizWP7
 
         private void GetQuestion()
         {           
-            // This page never calls CheckCollection here, so the queue is refilled only once, at
-            // load. Dequeue throws once all 50 questions have been used.
+            // When fewer than 10 questions are left, this starts a reload, as training mode does,
+            // so the queue is refilled before the round uses it up.
+            CheckCollection();
             CurrentQuestion = collection.Dequeue();
             // Passing true keeps the running round timer across questions.
             quezView.ShowQuestion(true);
