@@ -90,12 +90,12 @@ namespace CalabongaService
 
         public bool SaveUserRecord(int Score, string UserName, int TotalQuestions, int TotalWin)
         {
-            return Save(timeRecords, ByScore, Score, Score, UserName, TotalQuestions, TotalWin);
+            return Save(timeRecords, ByScore, Score, UserName, TotalQuestions, TotalWin);
         }
 
         public bool SaveUserRecord2(int Score, string UserName, int TotalQuestions, int TotalWin)
         {
-            return Save(countRecords, ByRightAnswers, TotalWin, Score, UserName, TotalQuestions, TotalWin);
+            return Save(countRecords, ByRightAnswers, Score, UserName, TotalQuestions, TotalWin);
         }
 
         public bool SendQuestion(QuestionItem item, string emailfrom, string username)
@@ -125,20 +125,21 @@ namespace CalabongaService
             return value > 0 && (table.Count < TablePlaces || value > rank(table[table.Count - 1]));
         }
 
-        private bool Save(List<RecordItem> table, Func<RecordItem, int> rank, int value, int score, string userName, int totalQuestions, int totalWin)
+        private bool Save(List<RecordItem> table, Func<RecordItem, int> rank, int score, string userName, int totalQuestions, int totalWin)
         {
+            RecordItem record = new RecordItem
+            {
+                GameAutor = userName,
+                GameDate = DateTime.Now,
+                GameScore = score,
+                GameQuestionsTotal = totalQuestions,
+                GameQuestionsWin = totalWin
+            };
             lock (sync)
             {
-                if (string.IsNullOrWhiteSpace(userName) || !TakesPlace(table, rank, value))
+                if (string.IsNullOrWhiteSpace(userName) || !TakesPlace(table, rank, rank(record)))
                     return false;
-                table.Add(new RecordItem
-                {
-                    GameAutor = userName,
-                    GameDate = DateTime.Now,
-                    GameScore = score,
-                    GameQuestionsTotal = totalQuestions,
-                    GameQuestionsWin = totalWin
-                });
+                table.Add(record);
                 // A stable sort: of equal results the older one keeps the higher place.
                 List<RecordItem> ranked = table.OrderByDescending(rank).Take(TablePlaces).ToList();
                 table.Clear();
