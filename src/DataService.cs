@@ -106,8 +106,8 @@ namespace QuizWP7
         }
 
         /// <summary>
-        /// On error the callback is not invoked, so the caller never learns of the failure. On
-        /// success the cached count table is cleared so it reloads with the new entry.
+        /// An error is reported as false. On success the cached count table is cleared so it
+        /// reloads with the new entry.
         /// </summary>
         void _proxy_SaveUserRecord2Completed(object sender, SaveUserRecord2CompletedEventArgs e)
         {
@@ -119,6 +119,10 @@ namespace QuizWP7
                    PhoneApplicationService.Current.State["countRecordsState"] = null; 
                 }
                 _SaveResult2(e.Result);
+            }
+            else
+            {
+                _SaveResult2(false);
             }
             RaisePropertyChanged("IsBusy");
         }
@@ -133,6 +137,10 @@ namespace QuizWP7
                    PhoneApplicationService.Current.State["timeRecordsState"] = null; 
                 }
                 _SaveResult(e.Result);
+            }
+            else
+            {
+                _SaveResult(false);
             }
             RaisePropertyChanged("IsBusy");
         }
@@ -232,6 +240,10 @@ namespace QuizWP7
             {
                 _SendQuestionAction(e.Result);
             }
+            else
+            {
+                _SendQuestionAction(false);
+            }
         }
 
         public void LoadQuestions(int recordCount, bool isUseByLevel, Action<ObservableCollection<QuestionItem>> action)
@@ -243,6 +255,9 @@ namespace QuizWP7
             _proxy.GetQuestionsAsync(recordCount, isUseByLevel);
         }
 
+        /// <summary>
+        /// An error is reported as an empty batch, which the pages treat as a failed load.
+        /// </summary>
         void _proxy_GetQuestionsCompleted(object sender, GetQuestionsCompletedEventArgs e)
         {
             _isLoadingQuestion = false;
@@ -251,6 +266,10 @@ namespace QuizWP7
             if (e.Error == null)
             {
                 _LoadQuestionAction(e.Result);
+            }
+            else
+            {
+                _LoadQuestionAction(new ObservableCollection<QuestionItem>());
             }
         }
 
@@ -284,6 +303,10 @@ namespace QuizWP7
             {
                 _CheckUserSaveYourResult(e.Result);
             }
+            else
+            {
+                _CheckUserSaveYourResult(false);
+            }
             RaisePropertyChanged("IsBusy");
         }
 
@@ -294,6 +317,10 @@ namespace QuizWP7
             if (e.Error == null)
             {
                 _CheckUserSaveYourResult2(e.Result);
+            }
+            else
+            {
+                _CheckUserSaveYourResult2(false);
             }
             RaisePropertyChanged("IsBusy");
         }

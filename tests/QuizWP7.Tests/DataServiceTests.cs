@@ -27,12 +27,14 @@ namespace QuizWP7.Tests
         }
 
         [Fact]
-        public void LoadTotalHandsBackZeroWhenNoServiceListens()
+        public void LoadersHandBackNoDataWhenNoServiceListens()
         {
             service.Stop();
             try
             {
                 Assert.Equal(0, ServiceFixture.Answer<int>(DataService.Default.LoadTotal));
+                Assert.Empty(ServiceFixture.Answer<ObservableCollection<QuestionItem>>(
+                    action => DataService.Default.LoadQuestions(50, false, action)));
             }
             finally
             {
