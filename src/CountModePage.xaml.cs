@@ -70,12 +70,12 @@ namespace QuizWP7
         private QuestionItem GetQuestionByLevel(int level)
         {
             // This may start an async reload, but the pick below still uses the current list. The
-            // reload then replaces the list and calls GetQuestion again.
+            // reload then replaces the list, and calls GetQuestion again if no question is on
+            // screen.
             CheckCollection();
-            // First throws if no question of this level is loaded, so the null check below never
-            // sees null. When the batch holds no match, or the reload has not come back yet, this
-            // call throws.
-            var q = collection.First(_ => _.QuestionLevel.Equals(level));
+            // When the batch holds no question of this level, the first one left is asked. Null
+            // means the list is used up before the reload came back.
+            var q = collection.FirstOrDefault(_ => _.QuestionLevel.Equals(level)) ?? collection.FirstOrDefault();
             if (q != null)
             {
                 collection.Remove(q);
@@ -86,6 +86,8 @@ namespace QuizWP7
                 UpdateLevel();
             }
             CurrentQuestion = q;
+            if (q == null)
+                return null;
             // AnswerTrue holds a letter from A to D. Any other value leaves the text shown from
             // the last question.
             switch (CurrentQuestion.AnswerTrue)
@@ -130,7 +132,11 @@ namespace QuizWP7
                 GameResult = new Results();
                 // Only the start value. GetQuestionByLevel sets the time again for every question.
                 quezView.timer.Seconds = 60;
+                // Loaded comes again when the page is shown again, so the handlers are removed
+                // before they are attached.
+                quezView.AnimationComplete -= new EventHandler(QuestionView_AnimationComplete);
                 quezView.AnimationComplete += new EventHandler(QuestionView_AnimationComplete);
+                quezView.GameOver -= new EventHandler(quezView_GameOver);
                 quezView.GameOver +=new EventHandler(quezView_GameOver);
                 CheckCollection();
             }
@@ -156,12 +162,14 @@ namespace QuizWP7
         #region Methods
 
         List<QuestionItem> collection;
+        bool isLoading;
         private void CheckCollection()
         {
             if (collection == null)
                 collection = new List<QuestionItem>();
-            if (collection.Count < 10)
+            if (collection.Count < 10 && !isLoading)
             {
+                isLoading = true;
                 // Asks for 150 questions so that each level from 1 to 10 is likely to be in the
                 // batch.
                 DataService.Default.LoadQuestions(150, false, (System.Collections.ObjectModel.ObservableCollection<QuestionItem> result) =>
@@ -173,8 +181,20 @@ namespace QuizWP7
 
         private void OnLoadingCollectionComplete(System.Collections.ObjectModel.ObservableCollection<QuestionItem> result)
         {
+            isLoading = false;
+            // An empty batch is a failed load: the questions left stay, and the next question
+            // tries again. The player is told only when no question is on screen.
+            if (result.Count == 0)
+            {
+                if (CurrentQuestion == null)
+                    MessageBox.Show("Извините. Не удалось получить вопросы с сервиса. Возможно сервис недоступен.");
+                return;
+            }
+            // A question on screen stays; a new one is shown at the start, or once the list ran
+            // out.
             collection = new List<QuestionItem>(result);
-            GetQuestion();
+            if (CurrentQuestion == null)
+                GetQuestion();
         }
 
         private void OnButtonAnswerSelected(object sender, AnswerEventArgs e)
@@ -208,7 +228,8 @@ namespace QuizWP7
         private void GetQuestion()
         {
             CurrentQuestion = GetQuestionByLevel(currentLevel);
-            quezView.ShowQuestion(false);
+            if (CurrentQuestion != null)
+                quezView.ShowQuestion(false);
         }
         #endregion
     }

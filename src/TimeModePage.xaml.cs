@@ -75,7 +75,11 @@ namespace QuizWP7
                 // The whole round lasts 120 seconds. Unlike count mode, the time is never reset
                 // per question.
                 quezView.timer.Seconds = 120;
+                // Loaded comes again when the page is shown again, so the handlers are removed
+                // before they are attached.
+                quezView.AnimationComplete -= new EventHandler(QuestionView_AnimationComplete);
                 quezView.AnimationComplete += new EventHandler(QuestionView_AnimationComplete);
+                quezView.GameOver -= new EventHandler(quezView_GameOver);
                 quezView.GameOver += new EventHandler(quezView_GameOver);
                 CheckCollection();
             }
@@ -100,12 +104,14 @@ namespace QuizWP7
         #region Methods
 
         Queue<QuestionItem> collection;
+        bool isLoading;
         private void CheckCollection()
         {
             if (collection == null)
                 collection = new Queue<QuestionItem>();
-            if (collection.Count < 10)
+            if (collection.Count < 10 && !isLoading)
             {
+                isLoading = true;
                 DataService.Default.LoadQuestions(50, false, (System.Collections.ObjectModel.ObservableCollection<QuestionItem> result) =>
                     {
                         OnLoadingCollectionComplete(result);                        
@@ -116,8 +122,20 @@ namespace QuizWP7
 
         private void OnLoadingCollectionComplete(System.Collections.ObjectModel.ObservableCollection<QuestionItem> result)
         {
+            isLoading = false;
+            // An empty batch is a failed load: the questions left stay, and the next question
+            // tries again. The player is told only when no question is on screen.
+            if (result.Count == 0)
+            {
+                if (CurrentQuestion == null)
+                    MessageBox.Show("Извините. Не удалось получить вопросы с сервиса. Возможно сервис недоступен.");
+                return;
+            }
+            // A question on screen stays; a new one is shown at the start, or once the queue ran
+            // out.
             collection = new Queue<QuestionItem>(result);
-            GetQuestion();
+            if (CurrentQuestion == null)
+                GetQuestion();
         }
 
         private void OnButtonAnswerSelected(object sender, AnswerEventArgs e)
@@ -151,9 +169,12 @@ namespace QuizWP7
         private void GetQuestion()
         {           
             // When fewer than 10 questions are left, this starts a reload, as training mode does,
-            // so the queue is refilled before the round uses it up.
+            // and the current queue is used while it is on its way. Once that is empty, no
+            // question is shown until the reload brings one.
             CheckCollection();
-            CurrentQuestion = collection.Dequeue();
+            CurrentQuestion = collection.Count > 0 ? collection.Dequeue() : null;
+            if (CurrentQuestion == null)
+                return;
             // Passing true keeps the running round timer across questions.
             quezView.ShowQuestion(true);
         }

@@ -67,6 +67,9 @@ namespace QuizWP7
                 // The first question appears only after the load callback runs. Until then
                 // CurrentQuestion is null.
                 CheckCollection();
+                // Loaded comes again when the page is shown again, so the handler is removed
+                // before it is attached.
+                quezView.AnimationComplete -= new EventHandler(QuestionView_AnimationComplete);
                 quezView.AnimationComplete += new EventHandler(QuestionView_AnimationComplete);
             }
         }
@@ -76,12 +79,14 @@ namespace QuizWP7
         #region Methods
 
         Queue<QuestionItem> collection;
+        bool isLoading;
         private void CheckCollection()
         {            
             if (collection == null)
                 collection = new Queue<QuestionItem>();
-            if (collection.Count < 10)
+            if (collection.Count < 10 && !isLoading)
             {
+                isLoading = true;
                 DataService.Default.LoadQuestions(50, false, (System.Collections.ObjectModel.ObservableCollection<QuestionItem> result) =>
                 {
                     OnLoadingCollectionComplete(result);
@@ -91,10 +96,21 @@ namespace QuizWP7
 
         private void OnLoadingCollectionComplete(System.Collections.ObjectModel.ObservableCollection<QuestionItem> result)
         {
-            // The queue is replaced, not added to. Questions left from the old batch are dropped,
-            // and the loaded page shows a new question.
+            isLoading = false;
+            // An empty batch is a failed load: the questions left stay, and the next question
+            // tries again. The player is told only when no question is on screen.
+            if (result.Count == 0)
+            {
+                if (CurrentQuestion == null)
+                    MessageBox.Show("Извините. Не удалось получить вопросы с сервиса. Возможно сервис недоступен.");
+                return;
+            }
+            // The queue is replaced, not added to, so questions left from the old batch are
+            // dropped. A question on screen stays; a new one is shown at the start, or once the
+            // queue ran out.
             collection = new Queue<QuestionItem>(result);
-            GetQuestion();
+            if (CurrentQuestion == null)
+                GetQuestion();
         }
 
         private void OnButtonAnswerSelected(object sender, AnswerEventArgs e)
@@ -125,10 +141,13 @@ namespace QuizWP7
 
         private void GetQuestion()
         {
-            // When fewer than 10 questions are left, this starts a reload. Dequeue still takes
-            // from the current queue, so it is never empty while a reload is on its way.
+            // When fewer than 10 questions are left, this starts a reload, and the current queue
+            // is used while it is on its way. Once that is empty, no question is shown until the
+            // reload brings one.
             CheckCollection();
-            CurrentQuestion = collection.Dequeue();
+            CurrentQuestion = collection.Count > 0 ? collection.Dequeue() : null;
+            if (CurrentQuestion == null)
+                return;
             switch (CurrentQuestion.AnswerTrue)
             {
                 case "A":
