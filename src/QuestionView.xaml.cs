@@ -226,25 +226,29 @@ namespace QuizWP7
                 }
 
                 // The sound setting is read once per load, so enabling sound later has no effect
-                // until the control loads again.
-                if (isSoundEnabled)
+                // until the control loads again. The sounds are loaded once and kept.
+                if (isSoundEnabled && soundRight == null)
                 {
-                    Stream stream = TitleContainer.OpenStream("Sounds/right.wav");
-                    soundRight = SoundEffect.FromStream(stream);
+                    using (Stream stream = TitleContainer.OpenStream("Sounds/right.wav"))
+                        soundRight = SoundEffect.FromStream(stream);
                     // XNA sound effects require the framework dispatcher to be pumped when used
                     // outside an XNA game loop.
                     FrameworkDispatcher.Update();
 
-                    Stream stream2 = TitleContainer.OpenStream("Sounds/wrong.wav");
-                    soundWrong = SoundEffect.FromStream(stream2);
+                    using (Stream stream2 = TitleContainer.OpenStream("Sounds/wrong.wav"))
+                        soundWrong = SoundEffect.FromStream(stream2);
                     FrameworkDispatcher.Update();
                 }
 
-                // Handlers are attached on every Loaded event, so a control loaded twice would
-                // raise each event twice.
+                // Loaded comes again when the control is shown again, so each handler is removed
+                // before it is attached.
+                timer.TimerComplete -= new EventHandler(RaiseGameIsOver);
                 timer.TimerComplete += new EventHandler(RaiseGameIsOver);
+                ShowTrueAnswer.Completed -= new EventHandler(ShowTrueAnswer_Completed);
                 ShowTrueAnswer.Completed += new EventHandler(ShowTrueAnswer_Completed);
+                OpenQuestion.Completed -= new EventHandler(OpenQuestion_Completed);
                 OpenQuestion.Completed += new EventHandler(OpenQuestion_Completed);
+                CloseQuestion.Completed -= new EventHandler(CloseQuestion_Completed);
                 CloseQuestion.Completed += new EventHandler(CloseQuestion_Completed);
             }
         }

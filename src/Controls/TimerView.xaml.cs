@@ -15,8 +15,9 @@ namespace QuizWP7.Controls
 
         void TimerView_Loaded(object sender, RoutedEventArgs e)
         {
-            // Subscribing on Loaded rather than in the constructor means each Loaded raise adds
-            // another handler, so TimerComplete can fire more than once per run.
+            // Loaded comes again when the control is shown again, so the handler is removed before
+            // it is attached, and TimerComplete fires once per run.
+            AnimStoryboard.Completed -= AnimStoryboard_Completed;
             AnimStoryboard.Completed += AnimStoryboard_Completed;
         }
 
