@@ -5,6 +5,7 @@ namespace QuizWP7
     using System.Windows.Controls;
     using System.Windows.Ink;
     using System.Windows.Media.Animation;
+    using System.Windows.Navigation;
     using Microsoft.Phone.Controls;
 
     /// <summary>
@@ -22,17 +23,33 @@ namespace QuizWP7
             get { return !(lic.IsInTrialMode); }
         }
 
+        PropertyChangedEventHandler relay;
+
         /// <summary>
         /// Relays every DataService property change under the same name, so bindings to IsBusy
-        /// refresh; the handler stays attached to the shared service for each page created.
+        /// refresh; the handler is attached to the shared service only while the page is shown.
         /// </summary>
         public PageBase()
         {
-            DataService.Default.PropertyChanged +=
+            relay =
                 (s, arg) =>
                 {
                     RaisePropertyChanged(arg.PropertyName);
                 };
+        }
+
+        protected override void OnNavigatedTo(NavigationEventArgs e)
+        {
+            base.OnNavigatedTo(e);
+            DataService.Default.PropertyChanged += relay;
+            // IsBusy may have changed while the page was not shown.
+            RaisePropertyChanged("IsBusy");
+        }
+
+        protected override void OnNavigatedFrom(NavigationEventArgs e)
+        {
+            DataService.Default.PropertyChanged -= relay;
+            base.OnNavigatedFrom(e);
         }
 
         public bool IsBusy
