@@ -76,11 +76,13 @@ namespace QuizWP7
         }
 
         /// <summary>
-        /// Settings are written only on Closing, so changes made before the app is deactivated and
-        /// never reopened are not persisted by this class.
+        /// A deactivated app may be ended without Closing, so the settings are written and saved
+        /// here too.
         /// </summary>
         private void Application_Deactivated(object sender, DeactivatedEventArgs e)
         {
+            Application_Closing(sender, null);
+            IsolatedStorageSettings.ApplicationSettings.Save();
         }
 
         /// <summary>
