@@ -140,8 +140,8 @@ namespace QuizWP7
 
         private void OnButtonAnswerSelected(object sender, AnswerEventArgs e)
         {
-            // Answers can arrive before the first batch has loaded, while CurrentQuestion is still
-            // null. Such taps are ignored and not counted.
+            // The view takes no tap until a question is shown; one while CurrentQuestion is still
+            // null would be ignored and not counted.
             if (CurrentQuestion != null)
             {
                 GameResult.TotalQuestions++;
