@@ -97,17 +97,23 @@ namespace QuizWP7.Tests
         [Fact]
         public void IsBusyWhileARequestIsPending()
         {
+            // The completion comes back on another thread, so IsBusy is read as each change is told.
+            bool busy = false;
             var idle = new ManualResetEventSlim();
             System.ComponentModel.PropertyChangedEventHandler watch = (s, e) =>
             {
-                if (e.PropertyName == "IsBusy" && !DataService.Default.IsBusy)
+                if (e.PropertyName != "IsBusy")
+                    return;
+                if (DataService.Default.IsBusy)
+                    busy = true;
+                else
                     idle.Set();
             };
             DataService.Default.PropertyChanged += watch;
             try
             {
                 DataService.Default.LoadTotal(total => { });
-                Assert.True(DataService.Default.IsBusy);
+                Assert.True(busy, "IsBusy was not told as true");
                 Assert.True(idle.Wait(TimeSpan.FromSeconds(30)), "IsBusy stayed true");
             }
             finally
