@@ -20,10 +20,10 @@ namespace QuizWP7
         {
             InitializeComponent();
             DataContext = this;
-            Loaded += CountRecordsPage_Loaded;
+            Loaded += TimeRecordsPage_Loaded;
         }
 
-        private void CountRecordsPage_Loaded(object sender, RoutedEventArgs e)
+        private void TimeRecordsPage_Loaded(object sender, RoutedEventArgs e)
         {
             // Cached records from this session are reused without a server call; DataService
             // clears this key after a successful time save so a new record shows up.
