@@ -52,18 +52,18 @@ namespace QuizWP7
         {
             // Copies saved settings into the session state dictionary, which the pages read from;
             // a key that was never saved is left absent rather than set to null.
-            if (LoadSettingsToIsolatedStorage("EmailState") != null)
-                PhoneApplicationService.Current.State["EmailState"] = LoadSettingsToIsolatedStorage("EmailState");            
+            if (LoadSettingsFromIsolatedStorage("EmailState") != null)
+                PhoneApplicationService.Current.State["EmailState"] = LoadSettingsFromIsolatedStorage("EmailState");            
 
-            if (LoadSettingsToIsolatedStorage("UserNameState") != null)
+            if (LoadSettingsFromIsolatedStorage("UserNameState") != null)
             {
-                PhoneApplicationService.Current.State["UserNameState"] = LoadSettingsToIsolatedStorage("UserNameState");
+                PhoneApplicationService.Current.State["UserNameState"] = LoadSettingsFromIsolatedStorage("UserNameState");
             }
 
-            if (LoadSettingsToIsolatedStorage("SoundEnabledState") != null)
+            if (LoadSettingsFromIsolatedStorage("SoundEnabledState") != null)
             {
                 // The cast throws if a non-boolean value was ever stored under this key.
-                PhoneApplicationService.Current.State["SoundEnabledState"] = (bool)LoadSettingsToIsolatedStorage("SoundEnabledState");
+                PhoneApplicationService.Current.State["SoundEnabledState"] = (bool)LoadSettingsFromIsolatedStorage("SoundEnabledState");
             }            
         }
 
@@ -120,7 +120,7 @@ namespace QuizWP7
         /// <summary>
         /// Returns null for a missing key, so callers cannot tell a missing key from a stored null.
         /// </summary>
-        private object LoadSettingsToIsolatedStorage(string name)
+        private object LoadSettingsFromIsolatedStorage(string name)
         {
             IsolatedStorageSettings settings = IsolatedStorageSettings.ApplicationSettings;
             if (settings.Contains(name))
