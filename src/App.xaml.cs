@@ -91,29 +91,21 @@ namespace QuizWP7
         /// </summary>
         private void Application_Closing(object sender, ClosingEventArgs e)
         {
-            string emailState = string.Empty;
-            if (((IDictionary<string, Object>)PhoneApplicationService.Current.State).ContainsKey("EmailState"))
+            if (PhoneApplicationService.Current.State.ContainsKey("EmailState"))
             {
                 // ToString throws if the stored value is null, because ContainsKey is true for a
                 // null entry.
-                emailState = ((IDictionary<string, Object>)PhoneApplicationService.Current.State)["EmailState"].ToString();
-                SaveSettingsToIsolatedStorage("EmailState", emailState);
+                SaveSettingsToIsolatedStorage("EmailState", PhoneApplicationService.Current.State["EmailState"].ToString());
             }
 
-            string userName = string.Empty;
-            if (((IDictionary<string, Object>)PhoneApplicationService.Current.State).ContainsKey("UserNameState"))
+            if (PhoneApplicationService.Current.State.ContainsKey("UserNameState"))
             {
-                userName = ((IDictionary<string, Object>)PhoneApplicationService.Current.State)["UserNameState"].ToString();
-                SaveSettingsToIsolatedStorage("UserNameState", userName);
+                SaveSettingsToIsolatedStorage("UserNameState", PhoneApplicationService.Current.State["UserNameState"].ToString());
             }
 
-            bool soundEnabled = true;
-            if (((IDictionary<string, Object>)PhoneApplicationService.Current.State).ContainsKey("SoundEnabledState"))
+            if (PhoneApplicationService.Current.State.ContainsKey("SoundEnabledState"))
             {
-                // The default of true is overwritten only when the key exists; it is not itself
-                // saved.
-                soundEnabled = (bool)((IDictionary<string, Object>)PhoneApplicationService.Current.State)["SoundEnabledState"];
-                SaveSettingsToIsolatedStorage("SoundEnabledState", soundEnabled);
+                SaveSettingsToIsolatedStorage("SoundEnabledState", (bool)PhoneApplicationService.Current.State["SoundEnabledState"]);
             }
         }
 

@@ -29,7 +29,7 @@ namespace QuizWP7
         {
             // Reuses the list cached in session state, so the records are fetched from the service
             // only when no list is cached for the session.
-            if (((IDictionary<string, Object>)PhoneApplicationService.Current.State).ContainsKey("countRecordsState")
+            if (PhoneApplicationService.Current.State.ContainsKey("countRecordsState")
                 && PhoneApplicationService.Current.State["countRecordsState"] != null)
             {
                 Records = (ObservableCollection<RecordItem>)PhoneApplicationService.Current.State["countRecordsState"];

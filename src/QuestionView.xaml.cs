@@ -215,10 +215,10 @@ namespace QuizWP7
             // nor content files are available.
             if (!DesignerProperties.IsInDesignTool)
             {
-                if (((IDictionary<string, Object>)PhoneApplicationService.Current.State).ContainsKey("SoundEnabledState") &&
-                    ((IDictionary<string, Object>)PhoneApplicationService.Current.State)["SoundEnabledState"] != null)
+                if (PhoneApplicationService.Current.State.ContainsKey("SoundEnabledState") &&
+                    PhoneApplicationService.Current.State["SoundEnabledState"] != null)
                 {
-                    isSoundEnabled = (bool)((IDictionary<string, Object>)PhoneApplicationService.Current.State)["SoundEnabledState"];
+                    isSoundEnabled = (bool)PhoneApplicationService.Current.State["SoundEnabledState"];
                 }
                 else
                 {
