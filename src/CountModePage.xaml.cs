@@ -118,7 +118,7 @@ namespace QuizWP7
             {
                 minLevel++;
                 if (minLevel >= maxLevel)
-                    currentLevel = 10;
+                    currentLevel = maxLevel;
                 else currentLevel = minLevel;
             }
         }
