@@ -67,7 +67,7 @@ namespace QuizWP7
         {
             _proxy = new QuizWP7.Service.CalabongaServiceClient();
 
-            _proxy.GetQuizTotalCompleted += new EventHandler<GetQuizTotalCompletedEventArgs>(c_GetQuizTotalCompleted);
+            _proxy.GetQuizTotalCompleted += new EventHandler<GetQuizTotalCompletedEventArgs>(_proxy_GetQuizTotalCompleted);
 
             _proxy.GetRecordTable2Completed += new EventHandler<GetRecordTable2CompletedEventArgs>(_proxy_GetRecordTable2Completed);
             _proxy.GetRecordTableCompleted += new EventHandler<GetRecordTableCompletedEventArgs>(_proxy_GetRecordTableCompleted);
@@ -161,7 +161,7 @@ namespace QuizWP7
         /// <summary>
         /// An error is reported as 0, which callers treat as "no data".
         /// </summary>
-        void c_GetQuizTotalCompleted(object sender, GetQuizTotalCompletedEventArgs e)
+        void _proxy_GetQuizTotalCompleted(object sender, GetQuizTotalCompletedEventArgs e)
         {
             if (e.Error == null)
             {
