@@ -61,7 +61,7 @@ namespace QuizWP7
                 if(_totalQuestions > 0)
                 {
                     // Integer division truncates the percentage: 2 of 3 right gives 66, not 66.67.
-                    d = (int)_rightAnswers*100/_totalQuestions;
+                    d = _rightAnswers*100/_totalQuestions;
                 }
                 // Rating is the truncated percentage times right answers times 10: 2 of 3 gives 66
                 // × 2 × 10 = 1320.
@@ -86,7 +86,7 @@ namespace QuizWP7
                double d = 0;
                if (_totalQuestions > 0)
                {
-                   d = (double)_rightAnswers * 100 / (double)_totalQuestions;
+                   d = (double)_rightAnswers * 100 / _totalQuestions;
                }
                return Math.Round(d, 2); 
             }
