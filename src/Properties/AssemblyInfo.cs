@@ -30,7 +30,7 @@ using System.Runtime.InteropServices;
 //      Build Number
 //      Revision
 //
-// AboutPage shows this version, read from the assembly's full name.
+// AboutPage reads this version from the assembly's full name and formats it with the Version resource.
 [assembly: AssemblyVersion("1.0.0.0")]
 [assembly: AssemblyFileVersion("1.0.0.0")]
 [assembly: NeutralResourcesLanguageAttribute("ru-RU")]
