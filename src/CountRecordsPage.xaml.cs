@@ -5,7 +5,6 @@ using System.Collections.ObjectModel;
 using Microsoft.Phone.Controls;
 using System.Windows;
 using QuizWP7.Service;
-using System.Collections.Generic;
 using Microsoft.Phone.Shell;
 using System.Windows.Navigation;
 

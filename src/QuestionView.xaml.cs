@@ -5,7 +5,6 @@ using Microsoft.Phone.Controls;
 using System.Windows.Media.Animation;
 using QuizWP7.Service;
 using Microsoft.Phone.Shell;
-using System.Collections.Generic;
 using System.ComponentModel;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework;
